@@ -1,0 +1,141 @@
+namespace ASNAVIGATORLib
+{
+	using global::System;
+	using global::System.Runtime.CompilerServices;
+	using global::System.Runtime.InteropServices;
+
+	/// <summary>
+	/// TypeLibType(4160) marks the interface dispatchable and dual; its member order must match the
+	/// type library's vtable.
+	/// </summary>
+	[ComImport, GuidAttribute("9CB0525E-7040-44EF-AA58-73E542878CE8"), TypeLibType(4160)]
+	public interface IASVariantMap : IASItem
+	{
+		/// <summary>
+		/// Each getter and setter repeats the property's DispId because late-bound calls dispatch
+		/// by that number, so the two must stay equal.
+		/// </summary>
+		[DispId(100)]
+		string PageURL
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(100)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(100)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(101)]
+		string LogoURL
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(101)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(101)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(102)]
+		string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(102)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(102)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(103)]
+		string Abstract
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(103)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(103)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(104)]
+		object Object
+		{
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(104)]
+			get;
+		}
+
+		[DispId(105)]
+		bool Protected
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(105)]
+			get;
+		}
+
+		[DispId(106)]
+		object ID
+		{
+			// UnmanagedType.Struct marshals the value as a VARIANT, so the key can be a number or
+			// a string.
+			[return: MarshalAs(UnmanagedType.Struct)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(106)]
+			get;
+		}
+
+		/// <summary>
+		/// The indexer is exposed to COM as DISPID 0, the default member, so late-bound callers
+		/// reach it without naming it; IndexerName only renames it for .NET callers.
+		/// </summary>
+		[IndexerName("Value")]
+		[DispId(0)]
+		object this[[In, MarshalAs(UnmanagedType.Struct)] object p_vtIndex]
+		{
+			[return: MarshalAs(UnmanagedType.Struct)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
+			[param: In, MarshalAs(UnmanagedType.Struct)]
+			set;
+		}
+
+		[DispId(1)]
+		int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+			get;
+		}
+
+		/// <summary>
+		/// SpecialName with the get_ prefix lets this read as an indexed ItemID property for COM,
+		/// which C# cannot declare; call it as a method.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2), SpecialName]
+		string get_ItemID([In, MarshalAs(UnmanagedType.Struct)] object p_vtIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		void Remove([In, MarshalAs(UnmanagedType.Struct)] object p_vtIndex);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void RemoveAll();
+	}
+
+	/// <summary>
+	/// The extern members run in the COM object, so they must keep the declared DispIds and
+	/// signatures.
+	/// </summary>
+	[ComImport, Guid("D6F2F42D-C5A4-44B3-A3F5-7D9B109E67F8"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+	public class MiniTaskClass : IASMiniTask, MiniTask
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1), SpecialName]
+		public virtual extern DateTime get_Date();
+		[return: MarshalAs(UnmanagedType.Struct)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2), SpecialName]
+		public virtual extern object get_Parameter();
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3), SpecialName]
+		public virtual extern _evbMiniSchedulerState get_State();
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4), SpecialName]
+		public virtual extern string get_Type();
+	}
+}
