@@ -162,5 +162,11 @@ namespace ASDVBPLAYERCONTROLLib {
         [DispIdAttribute(25)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern bool IsFullScreen();
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void add_EndOfStream(_IASDVBPlayerControlEvents_EndOfStreamEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_EndOfStream(_IASDVBPlayerControlEvents_EndOfStreamEventHandler handler);
     }
 }

@@ -15,58 +15,71 @@ namespace ASNAVIGATORLib
         /// The named properties use DispIds from 100 upward, which keeps them apart from the
         /// collection members at 0 through 4.
         /// </summary>
+        public virtual extern string PageURL {
         [System.Runtime.InteropServices.DispId(100)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_PageURL();
+        get;
         [System.Runtime.InteropServices.DispId(100)]
-        public virtual extern void set_PageURL([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
+        public virtual extern string LogoURL {
         [System.Runtime.InteropServices.DispId(101)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_LogoURL();
+        get;
         [System.Runtime.InteropServices.DispId(101)]
-        public virtual extern void set_LogoURL([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
+        public virtual extern string Title {
         [System.Runtime.InteropServices.DispId(102)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Title();
+        get;
         [System.Runtime.InteropServices.DispId(102)]
-        public virtual extern void set_Title([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
+        public virtual extern string Abstract {
         [System.Runtime.InteropServices.DispId(103)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Abstract();
+        get;
         [System.Runtime.InteropServices.DispId(103)]
-        public virtual extern void set_Abstract([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
         /// <summary>
         /// Object, Protected and ID have getters only, so the wrapper gives no way to set them.
         /// </summary>
+        public virtual extern object Object {
         [System.Runtime.InteropServices.DispId(104)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        public virtual extern object get_Object();
+        get; }
+        public virtual extern bool Protected {
         [System.Runtime.InteropServices.DispId(105)]
-        public virtual extern bool get_Protected();
+        get; }
         /// <summary>
         /// ID is returned as a VARIANT (UnmanagedType.Struct), so the caller gets a boxed value
         /// whose type is set by the component.
         /// </summary>
+        public virtual extern object ID {
         [System.Runtime.InteropServices.DispId(106)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object get_ID();
+        get; }
         /// <summary>
         /// DispId 0 makes Value the default member, which late-bound callers reach by indexing the
         /// map directly; p_vtIndex is a VARIANT, so it can hold either a key or a position.
         /// </summary>
+        [System.Runtime.CompilerServices.IndexerName("Value")]
+        public virtual extern object this[[System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object p_vtIndex] {
         [System.Runtime.InteropServices.DispId(0)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object get_Value([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object p_vtIndex);
+        get;
         [System.Runtime.InteropServices.DispId(0)]
-        public virtual extern void set_Value(
-                                        [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object p_vtIndex, 
-                                        [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pVal);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        set; }
         /// <summary>
         /// Count goes with ItemID, which maps an index to a key string, so callers can walk the
         /// entries one by one.
         /// </summary>
+        public virtual extern int Count {
         [System.Runtime.InteropServices.DispId(1)]
-        public virtual extern int get_Count();
+        get; }
         [System.Runtime.InteropServices.DispId(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_ItemID([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object p_vtIndex);

@@ -40,5 +40,41 @@ namespace ASTUNECONTROLLib {
     [SpecialName]
     [DispId(2)]
     public virtual extern void set_TunerEnabled([In()] [Optional()] [DefaultParameterValue(0)] int p_lDeviceIndex, [In()] [Optional()] [DefaultParameterValue(0)] int p_lTunerIndex, [In()] bool pVal);
+    // Method add_OnVideoLinkDeactivated of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnVideoLinkDeactivated(_IASSkyReceiverEvents_OnVideoLinkDeactivatedEventHandler A_1);
+    // Method remove_OnVideoLinkDeactivated of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnVideoLinkDeactivated(_IASSkyReceiverEvents_OnVideoLinkDeactivatedEventHandler A_1);
+    // Method add_OnVideoLinkActivated of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnVideoLinkActivated(_IASSkyReceiverEvents_OnVideoLinkActivatedEventHandler A_1);
+    // Method remove_OnVideoLinkActivated of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnVideoLinkActivated(_IASSkyReceiverEvents_OnVideoLinkActivatedEventHandler A_1);
+    // Method add_OnDisabled of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnDisabled(_IASSkyReceiverEvents_OnDisabledEventHandler A_1);
+    // Method remove_OnDisabled of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnDisabled(_IASSkyReceiverEvents_OnDisabledEventHandler A_1);
+    // Method add_OnEnabled of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnEnabled(_IASSkyReceiverEvents_OnEnabledEventHandler A_1);
+    // Method remove_OnEnabled of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnEnabled(_IASSkyReceiverEvents_OnEnabledEventHandler A_1);
+    // Method add_OnUnplugged of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnUnplugged(_IASSkyReceiverEvents_OnUnpluggedEventHandler A_1);
+    // Method remove_OnUnplugged of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnUnplugged(_IASSkyReceiverEvents_OnUnpluggedEventHandler A_1);
+    // Method add_OnPlugged of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_OnPlugged(_IASSkyReceiverEvents_OnPluggedEventHandler A_1);
+    // Method remove_OnPlugged of _IASSkyReceiverEvents_Event
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_OnPlugged(_IASSkyReceiverEvents_OnPluggedEventHandler A_1);
   }
 }

@@ -331,6 +331,11 @@ namespace AxASDVBPLAYERCONTROLLib {
     }
     
     /// <summary>
+    /// Handler for AxAsDVBPlayerControl.EndOfStream; the sender is the control.
+    /// </summary>
+    public delegate void _IASDVBPlayerControlEvents_EndOfStreamEventHandler(object sender, _IASDVBPlayerControlEvents_EndOfStreamEvent e);
+    
+    /// <summary>
     /// Implements the COM event interface. Each callback is wrapped and re-raised on the parent
     /// control, which becomes the sender.
     /// </summary>

@@ -178,12 +178,14 @@ namespace ZalreVio {
         public virtual extern void Stop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
         
         /// <summary>
-        /// This is a property with a parameter. C# cannot declare such properties, so the getter
-        /// appears as a get_ method that takes the player.
+        /// This is a property with a parameter. C# declares it as an indexer named PlayState, so the
+        /// getter keeps the name get_PlayState and takes the player.
         /// </summary>
+        [System.Runtime.CompilerServices.IndexerNameAttribute("PlayState")]
+        public virtual extern _evbMultimediaFilePlayState this[[System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer] {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public virtual extern _evbMultimediaFilePlayState get_PlayState([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
+        get; }
         
         /// <summary>
         /// The OLE DATE value is converted to DateTime by the marshaller, which gives local time
@@ -215,148 +217,6 @@ namespace ZalreVio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public virtual extern void set_FullScreen([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer, [System.Runtime.InteropServices.InAttribute()] bool pVal);
-    }
-    
-    /// <summary>
-    /// This is a dual interface (0x1040). The order of its members decides the vtable slot of each
-    /// member, so it must match the type library.
-    /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
-    [System.Runtime.InteropServices.GuidAttribute("8339672C-C959-4EBC-9D83-DC47001EC3F8")]
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface IASMultimediaFile {
-        
-        [System.Runtime.InteropServices.DispIdAttribute(1)]
-        string Title {
-            [System.Runtime.InteropServices.DispIdAttribute(1)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(1)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(2)]
-        string Abstract {
-            [System.Runtime.InteropServices.DispIdAttribute(2)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(2)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(3)]
-        string Logo {
-            [System.Runtime.InteropServices.DispIdAttribute(3)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(3)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(4)]
-        string PathName {
-            [System.Runtime.InteropServices.DispIdAttribute(4)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(4)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(5)]
-        string FileName {
-            [System.Runtime.InteropServices.DispIdAttribute(5)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(6)]
-        string Type {
-            [System.Runtime.InteropServices.DispIdAttribute(6)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(6)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(7)]
-        string LogoURL {
-            [System.Runtime.InteropServices.DispIdAttribute(7)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(7)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(8)]
-        bool Exist {
-            [System.Runtime.InteropServices.DispIdAttribute(8)]
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(9)]
-        double Size {
-            [System.Runtime.InteropServices.DispIdAttribute(9)]
-            get;
-        }
-        
-        /// <summary>
-        /// Play has the same slot and DispId as in the class, so both declarations must change
-        /// together.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(10)]
-        void Play([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(11)]
-        _evbMultimediaManagerStatus Delete();
-        
-        /// <summary>
-        /// The default is an empty string, as on the class, so callers binding through the
-        /// interface get the same behaviour when they omit the argument.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(12)]
-        _evbMultimediaManagerStatus Rename([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute("")] string p_bstrNewFileName);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(13)]
-        string GeneralType {
-            [System.Runtime.InteropServices.DispIdAttribute(13)]
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(13)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(14)]
-        bool Protected {
-            [System.Runtime.InteropServices.DispIdAttribute(14)]
-            get;
-            [System.Runtime.InteropServices.DispIdAttribute(14)]
-            set;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(15)]
-        void Stop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(16)]
-        _evbMultimediaFilePlayState get_PlayState([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(17)]
-        System.DateTime Date {
-            [System.Runtime.InteropServices.DispIdAttribute(17)]
-            get;
-        }
-        
-        [System.Runtime.InteropServices.DispIdAttribute(18)]
-        void Pause([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
-        
-        /// <summary>
-        /// This pair with the same DispId is one parameterised property, split into methods because
-        /// C# cannot declare it directly.
-        /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(19)]
-        bool get_FullScreen([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer);
-        
-        [System.Runtime.InteropServices.DispIdAttribute(19)]
-        void set_FullScreen([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object p_pPlayer, [System.Runtime.InteropServices.InAttribute()] bool pVal);
     }
     
     /// <summary>

@@ -708,10 +708,11 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern int Min {
         [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern int get_Min();
+        get; }
 
         /// <remarks>
         /// Get the maximum level for this master volume (Read-only)
@@ -719,10 +720,11 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern int Max {
         [global::System.Runtime.InteropServices.DispId(2)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern int get_Max();
+        get; }
 
         /// <remarks>
         /// Get or set the actual level for this master volume (GET/SET)
@@ -730,10 +732,11 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern int Volume {
         [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern int get_Volume();
+        get;
         /// <summary>
         /// The class is ComImport, so every member is extern and its body comes from the runtime.
         /// This setter must keep DispId 3, shared with get_Volume, and the SpecialName pair forms
@@ -742,7 +745,8 @@ namespace ZalreVio
         [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Volume([global::System.Runtime.InteropServices.In]int pVal);
+        [param: global::System.Runtime.InteropServices.In]
+        set; }
 
         /// <remarks>
         /// Tells you if this master volume level could be set to mute (Read-only)
@@ -750,10 +754,11 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern bool Available {
         [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern bool get_Available();
+        get; }
 
         /// <remarks>
         /// Get the step for this master volume (Read-only)
@@ -761,10 +766,11 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern int Step {
         [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern int get_Step();
+        get; }
 
         /// <remarks>
         /// Set Max Level if available
@@ -773,10 +779,12 @@ namespace ZalreVio
         /// <exception cref="System.Runtime.InteropServices.COMException">
         /// If any type of implementation (implicit or explicit) error occured.
         /// </exception>
+        public virtual extern bool Mute {
         [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void set_Mute([global::System.Runtime.InteropServices.In]bool p_pbMustON);
+        [param: global::System.Runtime.InteropServices.In]
+        set;
         /// <summary>
         /// Shares DispId 6 with set_Mute, so the two methods make one Mute property. Keep the
         /// DispIds identical if either method is moved.
@@ -784,8 +792,14 @@ namespace ZalreVio
         [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern bool get_Mute();
+        get; }
 
         #endregion
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void add_OnAudioControlChanged(global::ZalreVio._IASMasterVolumeEvents_OnAudioControlChangedEventHandler handler);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void remove_OnAudioControlChanged(global::ZalreVio._IASMasterVolumeEvents_OnAudioControlChangedEventHandler handler);
     }
 }
