@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
@@ -12,11 +13,45 @@ using Microsoft.VisualC;
 internal class Module
 {
     /// <summary>
-    /// Implemented in native code, and the security attribute skips the runtime permission stack
-    /// walk on each call.
+    /// Environment variable that holds the path of the receiver's transport stream (the device, or a
+    /// TS file standing in for it).
     /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void Rec_StartX(SByte* p0, int p1, int p2, int p3, int p4);
+    internal const string ReceiverStreamVariable = "RECEIVER_TS";
+
+    /// <summary>
+    /// Copies into the file named by p0 (an ANSI path, valid only during this call) each 188-byte
+    /// packet of the receiver's stream whose PID is p1, p2 or p3, in order, until the stream ends.
+    /// p4 (bOnFly) changes nothing: every kept packet is written as soon as it is read.
+    /// </summary>
+    public static unsafe void Rec_StartX(SByte* p0, int p1, int p2, int p3, int p4)
+    {
+        string file = Marshal.PtrToStringAnsi((IntPtr)p0);
+        byte[] packet = new byte[188];
+        using (FileStream stream = File.OpenRead(Environment.GetEnvironmentVariable(ReceiverStreamVariable)))
+        using (FileStream output = File.Create(file))
+        {
+            while (true)
+            {
+                // A device may hand over less than a packet per read, so a packet is read in parts.
+                int read = 0;
+                int n;
+                while (read < packet.Length && (n = stream.Read(packet, read, packet.Length - read)) > 0)
+                {
+                    read += n;
+                }
+                if (read < packet.Length)
+                {
+                    return;
+                }
+                // The PID is the low 5 bits of byte 1, then byte 2.
+                int pid = ((packet[1] & 0x1f) << 8) | packet[2];
+                if (pid == p1 || pid == p2 || pid == p3)
+                {
+                    output.Write(packet, 0, packet.Length);
+                }
+            }
+        }
+    }
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern unsafe int e(void* p0, uint p1, void* p2);
