@@ -203,6 +203,36 @@ namespace ASAUDIOVIDEOCONVERTERLib
 			this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
         }
 
+        /// <summary>
+        /// Unadvises every helper's cookie and drops the connection point and the list. Dispose runs
+        /// it at once; otherwise the GC runs it.
+        /// </summary>
+        ~_ITrpConversionEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _ITrpConversionEvents_SinkHelper helper = (_ITrpConversionEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Calls Finalize through reflection and then suppresses finalization, so the finalizer

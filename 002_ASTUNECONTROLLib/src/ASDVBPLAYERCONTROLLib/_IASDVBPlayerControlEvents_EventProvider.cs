@@ -86,6 +86,36 @@ namespace ASDVBPLAYERCONTROLLib
 			this.m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
         }
 
+        /// <summary>
+        /// Unadvises every helper's cookie and drops the connection point and the list. Dispose runs
+        /// it at once; otherwise the GC runs it.
+        /// </summary>
+        ~_IASDVBPlayerControlEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IASDVBPlayerControlEvents_SinkHelper helper = (_IASDVBPlayerControlEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Runs Finalize at once through reflection and then suppresses the later finalizer

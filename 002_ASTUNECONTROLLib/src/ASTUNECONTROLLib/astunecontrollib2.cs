@@ -470,6 +470,35 @@ namespace ASTUNECONTROLLib {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(A_1));
         }
         
+        /// <summary>
+        /// Unadvises every helper's cookie and drops the connection point and the list. Dispose runs
+        /// it at once; otherwise the GC runs it.
+        /// </summary>
+        ~_IASSkyReceiverEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int size = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((0 < size)) {
+                        do {
+                            _IASSkyReceiverEvents_SinkHelper eventSinkHelper = ((_IASSkyReceiverEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < size));
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception ) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
