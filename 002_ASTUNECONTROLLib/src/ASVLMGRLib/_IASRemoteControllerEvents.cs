@@ -40,4 +40,22 @@ namespace ASVLMGRLib {
     
     [ComVisible(false)]
     public delegate void _IASRemoteControllerEvents_OnRCKeyDownEventHandler([In()] byte A_1);
+    
+    /// <summary>
+    /// Add and remove methods for the remote controller's key events; the runtime creates the
+    /// provider named below for the COM object it is asked on.
+    /// </summary>
+    [ComEventInterface(typeof(_IASRemoteControllerEvents), typeof(_IASRemoteControllerEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _IASRemoteControllerEvents_Event {
+        void add_OnKeyUp(_IASRemoteControllerEvents_OnKeyUpEventHandler A_1);
+        void remove_OnKeyUp(_IASRemoteControllerEvents_OnKeyUpEventHandler A_1);
+        void add_OnKeyDown(_IASRemoteControllerEvents_OnKeyDownEventHandler A_1);
+        void remove_OnKeyDown(_IASRemoteControllerEvents_OnKeyDownEventHandler A_1);
+        void add_OnRCKeyUp(_IASRemoteControllerEvents_OnRCKeyUpEventHandler A_1);
+        void remove_OnRCKeyUp(_IASRemoteControllerEvents_OnRCKeyUpEventHandler A_1);
+        void add_OnRCKeyDown(_IASRemoteControllerEvents_OnRCKeyDownEventHandler A_1);
+        void remove_OnRCKeyDown(_IASRemoteControllerEvents_OnRCKeyDownEventHandler A_1);
+    }
 }
