@@ -1,14 +1,19 @@
-// Stand-in for the sky receiver's COM server (SkyReceiverClass): it keeps TunerEnabled per device
-// and tuner index, and raises OnEnabled or OnDisabled on its connection point when that changes.
+// Stand-in for the sky receiver's COM server (SkyReceiverClass) and its device: it keeps
+// TunerEnabled per device and tuner index, and raises OnEnabled or OnDisabled on its connection
+// point when that changes. Through IASSkyReceiverManagement it is told of a plug change (OnPlugged or
+// OnUnplugged) or a tuner-enabled change (OnEnabled or OnDisabled); the device side activates or
+// deactivates the video link with SetVideoLinkActive (OnVideoLinkActivated or
+// OnVideoLinkDeactivated, on a change only).
 using System;
 using System.Collections.Generic;
 using ASTUNECONTROLLib;
 
 namespace Stubs
 {
-    public class SkyReceiverServer : ConnectionPointContainer, IASSkyReceiver
+    public class SkyReceiverServer : ConnectionPointContainer, IASSkyReceiver, IASSkyReceiverManagement
     {
         private readonly Dictionary<Tuple<int, int>, bool> enabled = new Dictionary<Tuple<int, int>, bool>();
+        private bool videoLinkActive;
 
         public SkyReceiverServer()
         {
@@ -40,13 +45,50 @@ namespace Stubs
                 return;
             }
             enabled[Tuple.Create(p_lDeviceIndex, p_lTunerIndex)] = pVal;
-            if (pVal)
+            NotifyTunerEnabledStateChange(pVal);
+        }
+
+        public void NotifyPlugStateChange(bool p_bPlugged)
+        {
+            if (p_bPlugged)
+            {
+                Events.Raise(sink => sink.OnPlugged());
+            }
+            else
+            {
+                Events.Raise(sink => sink.OnUnplugged());
+            }
+        }
+
+        public void NotifyTunerEnabledStateChange(bool p_bTunerEnabled)
+        {
+            if (p_bTunerEnabled)
             {
                 Events.Raise(sink => sink.OnEnabled());
             }
             else
             {
                 Events.Raise(sink => sink.OnDisabled());
+            }
+        }
+
+        /// <summary>
+        /// The device's side: the video link becomes active or inactive.
+        /// </summary>
+        public void SetVideoLinkActive(bool active)
+        {
+            if (videoLinkActive == active)
+            {
+                return;
+            }
+            videoLinkActive = active;
+            if (active)
+            {
+                Events.Raise(sink => sink.OnVideoLinkActivated());
+            }
+            else
+            {
+                Events.Raise(sink => sink.OnVideoLinkDeactivated());
             }
         }
     }

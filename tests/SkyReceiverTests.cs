@@ -52,6 +52,27 @@ namespace Tests
         }
 
         [Test]
+        public void PlugAndVideoLinkChangesReachHandlersInOrder()
+        {
+            var receiver = new SkyReceiver();
+            var management = (IASSkyReceiverManagement)receiver;
+            var events = ComEvents.Get<_IASSkyReceiverEvents_Event>(receiver);
+            var heard = new System.Collections.Generic.List<string>();
+            events.add_OnPlugged(() => heard.Add("plugged"));
+            events.add_OnUnplugged(() => heard.Add("unplugged"));
+            events.add_OnVideoLinkActivated(() => heard.Add("activated"));
+            events.add_OnVideoLinkDeactivated(() => heard.Add("deactivated"));
+
+            management.NotifyPlugStateChange(true);
+            server.SetVideoLinkActive(true);
+            server.SetVideoLinkActive(true);
+            server.SetVideoLinkActive(false);
+            management.NotifyPlugStateChange(false);
+
+            Assert.AreEqual(new[] { "plugged", "activated", "deactivated", "unplugged" }, heard);
+        }
+
+        [Test]
         public void HandlerAddedTwiceIsCalledTwiceAndNeedsTwoRemoves()
         {
             var receiver = new SkyReceiverClass();
