@@ -1,10 +1,12 @@
 // Stand-in for the navigator's COM servers: ApplicationClass, NavigatorSettingsClass,
 // VariantMapClass and MiniTaskClass. The application hands out its settings, the context values set
-// by name, its items by identifier as variant maps and its mini-scheduler's tasks; MixURL joins a
-// base URL and a relative path. Protection answers from the password a caller set through
-// ChangeProtectionPassword; none is set at first.
+// by name, its items by identifier as variant maps and its mini-scheduler, which raises OnTask when
+// a task the navigator's side scheduled comes due; MixURL joins a base URL and a relative path.
+// Protection answers from the password a caller set through ChangeProtectionPassword; none is set
+// at first.
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using ASNAVIGATORLib;
 
 namespace Stubs
@@ -494,26 +496,64 @@ namespace Stubs
 
     /// <summary>
     /// The navigator's mini-scheduler: its interface is not in the project, so it is handed out as
-    /// IDispatch and its tasks are reached here.
+    /// IDispatch and its tasks are reached here. A caller advises its _IASMiniSchedulerEvents sink
+    /// on its connection point; the navigator's side schedules a task, and when the task's date
+    /// comes the task runs and OnTask is raised with it.
     /// </summary>
-    public class MiniScheduler
+    public class MiniScheduler : ConnectionPointContainer
     {
         public MiniScheduler()
         {
             Tasks = new List<MiniTask>();
+            Events = AddConnectionPoint<_IASMiniSchedulerEvents>();
         }
 
         public List<MiniTask> Tasks { get; private set; }
+
+        public ConnectionPoint<_IASMiniSchedulerEvents> Events { get; private set; }
+
+        public MiniTask Schedule(string type, DateTime date, object parameter)
+        {
+            var task = new NavigatorTask(type, date, parameter);
+            lock (Tasks) Tasks.Add(task);
+            task.Timer = new Timer(Due, task, Timeout.Infinite, Timeout.Infinite);
+            task.Timer.Change(TimeLeft(task), Timeout.Infinite);
+            return task;
+        }
+
+        /// <summary>
+        /// A timer waits a day at most, then looks at the task's date again.
+        /// </summary>
+        private static long TimeLeft(NavigatorTask task)
+        {
+            double left = (task.get_Date() - DateTime.Now).TotalMilliseconds;
+            return (long)Math.Max(0, Math.Min(left, TimeSpan.FromDays(1).TotalMilliseconds));
+        }
+
+        private void Due(object state)
+        {
+            var task = (NavigatorTask)state;
+            if (task.get_Date() > DateTime.Now)
+            {
+                task.Timer.Change(TimeLeft(task), Timeout.Infinite);
+                return;
+            }
+            task.Timer.Dispose();
+            task.Run();
+            Events.Raise(sink => sink.OnTask(task.get_Type(), task));
+        }
     }
 
     /// <summary>
-    /// A task of the mini-scheduler; a new one has not been executed.
+    /// A task of the mini-scheduler; it has not been executed until its date comes, and runs from
+    /// then.
     /// </summary>
     public class NavigatorTask : MiniTask
     {
         private readonly string type;
         private readonly DateTime date;
         private readonly object parameter;
+        private volatile bool running;
 
         public NavigatorTask(string type, DateTime date, object parameter)
         {
@@ -532,9 +572,16 @@ namespace Stubs
             return parameter;
         }
 
+        internal Timer Timer { get; set; }
+
         public _evbMiniSchedulerState get_State()
         {
-            return _evbMiniSchedulerState.vbMSSNotExecuted;
+            return running ? _evbMiniSchedulerState.vbMSSRunning : _evbMiniSchedulerState.vbMSSNotExecuted;
+        }
+
+        internal void Run()
+        {
+            running = true;
         }
 
         public string get_Type()

@@ -1,18 +1,66 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
 using ASNAVIGATORLib;
 using NUnit.Framework;
 using Stubs;
 
 namespace Tests
 {
-    // Job 7: the navigator through ApplicationClass. MiniTask's Date is a DateTime, which Mono's COM
-    // interop cannot marshal, so no test reads it.
+    // Job 7: the navigator through ApplicationClass, and the mini-scheduler's OnTask to a caller's
+    // sink.
     [TestFixture]
     public class NavigatorTests
     {
+        private Navigator navigator;
+
         [SetUp]
         public void RegisterNavigator()
         {
-            Navigator.Register();
+            navigator = Navigator.Register();
+        }
+
+        private class TaskSink : _IASMiniSchedulerEvents
+        {
+            public readonly ManualResetEvent Raised = new ManualResetEvent(false);
+            public string Type;
+            public MiniTask Task;
+            public int Calls;
+
+            public void OnTask(string p_bstrType, object p_pTask)
+            {
+                Type = p_bstrType;
+                Task = (MiniTask)p_pTask;
+                Calls++;
+                Raised.Set();
+            }
+        }
+
+        [Test]
+        public void MiniSchedulerRaisesOnTaskWhenATaskComesDue()
+        {
+            var app = new ApplicationClass();
+            var sink = new TaskSink();
+            UCOMIConnectionPoint point;
+            Guid iid = typeof(_IASMiniSchedulerEvents).GUID;
+            ((UCOMIConnectionPointContainer)app.get_MiniScheduler()).FindConnectionPoint(ref iid, out point);
+            int cookie;
+            point.Advise(sink, out cookie);
+            var scheduler = (MiniScheduler)navigator.get_MiniScheduler();
+            DateTime date = DateTime.Now.AddMilliseconds(300);
+
+            MiniTask due = scheduler.Schedule("record", date, 7);
+            MiniTask later = scheduler.Schedule("wake", DateTime.Now.AddHours(1), null);
+            Assert.AreEqual(_evbMiniSchedulerState.vbMSSNotExecuted, due.get_State());
+
+            Assert.IsTrue(sink.Raised.WaitOne(5000));
+            Assert.AreEqual("record", sink.Type);
+            Assert.AreEqual("record", sink.Task.get_Type());
+            Assert.AreEqual(7, sink.Task.get_Parameter());
+            Assert.AreEqual(date, sink.Task.get_Date());
+            Assert.AreEqual(_evbMiniSchedulerState.vbMSSRunning, sink.Task.get_State());
+            Assert.AreEqual(1, sink.Calls);
+            Assert.AreEqual(_evbMiniSchedulerState.vbMSSNotExecuted, later.get_State());
         }
 
         [Test]
