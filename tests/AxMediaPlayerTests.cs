@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
 using AxMediaPlayer;
 using MediaPlayer;
 using NUnit.Framework;
+using Stubs;
 
 namespace Tests
 {
@@ -10,6 +15,60 @@ namespace Tests
     [TestFixture]
     public class AxMediaPlayerTests
     {
+        private static AxMediaPlayer.AxMediaPlayer AttachToForm(Form form)
+        {
+            MediaPlayerServer.Register();
+            var wrapper = new AxMediaPlayer.AxMediaPlayer();
+            form.Controls.Add(wrapper);
+            AxHostSite.Attach(wrapper, new MediaPlayerClass(), new AxMediaPlayerEventMulticaster(wrapper), typeof(_MediaPlayerEvents));
+            return wrapper;
+        }
+
+        [Test]
+        public void FileOpensAndPlaysThroughTheControlOnAForm()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[188 * 5]);
+            using (var form = new Form())
+            {
+                var wrapper = AttachToForm(form);
+                var heard = new List<string>();
+                var senders = new List<object>();
+                var ended = new ManualResetEvent(false);
+                wrapper.OpenStateChange += (s, e) => { lock (heard) { senders.Add(s); heard.Add("open " + e.oldState + ">" + e.newState); } };
+                wrapper.PlayStateChange += (s, e) => { lock (heard) { senders.Add(s); heard.Add("play " + e.oldState + ">" + e.newState); } };
+                wrapper.EndOfStream += (s, e) => { lock (heard) { senders.Add(s); heard.Add("end " + e.result); } ended.Set(); };
+                var player = (IMediaPlayer)wrapper.GetOcx();
+
+                player.FileName = file;
+                Assert.AreEqual(188 * 5, player.Duration);
+                player.Play();
+
+                Assert.IsTrue(ended.WaitOne(5000));
+                Assert.AreEqual(new[] { "open 0>6", "play 0>2", "play 2>0", "end 0" }, heard);
+                CollectionAssert.AreEqual(new[] { wrapper, wrapper, wrapper, wrapper }, senders);
+                Assert.AreEqual(188 * 5, player.CurrentPosition);
+            }
+            File.Delete(file);
+        }
+
+        [Test]
+        public void MissingFileRaisesErrorAndSetsHasError()
+        {
+            using (var form = new Form())
+            {
+                var wrapper = AttachToForm(form);
+                object sender = null;
+                wrapper.Error += (s, e) => sender = s;
+                var player = (IMediaPlayer)wrapper.GetOcx();
+
+                player.Open(Path.Combine(Path.GetTempPath(), "no such clip.trp"));
+
+                Assert.AreSame(wrapper, sender);
+                Assert.IsTrue(player.HasError);
+                Assert.AreEqual(0, player.OpenState);
+            }
+        }
         [Test]
         public void MulticasterCallsReachTheWrappersHandlers()
         {
