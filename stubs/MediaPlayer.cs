@@ -156,36 +156,34 @@ namespace Stubs
 
         private void SetPlayState(int value)
         {
-            int old;
-            lock (sync)
-            {
-                old = playState;
-                playState = value;
-                Monitor.PulseAll(sync);
-            }
+            int old = Exchange(ref playState, value);
             if (old != value) Events.Raise(sink => sink.PlayStateChange(old, value));
         }
 
         private void SetOpenState(int value)
         {
-            int old;
-            lock (sync)
-            {
-                old = openState;
-                openState = value;
-            }
+            int old = Exchange(ref openState, value);
             if (old != value) Events.Raise(sink => sink.OpenStateChange(old, value));
         }
 
         private void SetReadyState(int value)
         {
-            int old;
+            int old = Exchange(ref readyState, value);
+            if (old != value) Events.Raise(sink => sink.ReadyStateChange((ReadyStateConstants)value));
+        }
+
+        /// <summary>
+        /// Sets a state and wakes a play's thread that waits on it; returns the state before.
+        /// </summary>
+        private int Exchange(ref int state, int value)
+        {
             lock (sync)
             {
-                old = readyState;
-                readyState = value;
+                int old = state;
+                state = value;
+                Monitor.PulseAll(sync);
+                return old;
             }
-            if (old != value) Events.Raise(sink => sink.ReadyStateChange((ReadyStateConstants)value));
         }
 
         public double CurrentPosition
