@@ -1,5 +1,5 @@
 // Stand-in for the media player ActiveX control's COM server (MediaPlayerClass), a renderer: it
-// plays nothing. Setting FileName (or Open) opens the file: OpenState, ReadyState, Duration and
+// shows and sounds nothing. Setting FileName (or Open) opens the file: OpenState, ReadyState, Duration and
 // IsDurationValid follow it, and a file that can't be read sets HasError, ErrorCode and
 // ErrorDescription and raises Error. Play, Pause and Stop change PlayState; a play runs through the
 // file about a packet of 188 bytes a millisecond (the positions are byte offsets in it) and raises

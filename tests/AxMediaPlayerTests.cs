@@ -69,6 +69,7 @@ namespace Tests
                 Assert.AreEqual(0, player.OpenState);
             }
         }
+
         [Test]
         public void MulticasterCallsReachTheWrappersHandlers()
         {
