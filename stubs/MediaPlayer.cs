@@ -1,10 +1,10 @@
 // Stand-in for the media player ActiveX control's COM server (MediaPlayerClass), a renderer: it
-// shows and sounds nothing. Setting FileName (or Open) opens the file: OpenState, ReadyState, Duration and
-// IsDurationValid follow it, and a file that can't be read sets HasError, ErrorCode and
-// ErrorDescription and raises Error. Play, Pause and Stop change PlayState; a play runs through the
-// file about a packet of 188 bytes a millisecond (the positions are byte offsets in it) and raises
-// EndOfStream at its end. The other properties keep what is set; what it has none of (markers,
-// codecs, streams, DVD, entries, channel and reception figures) reports none.
+// shows and sounds nothing. Setting FileName (or Open) opens the file: OpenState, ReadyState,
+// Duration and IsDurationValid follow it, and a file that can't be read sets HasError, ErrorCode
+// and ErrorDescription and raises Error. Play, Pause and Stop change PlayState; a play runs through
+// the file about a packet of 188 bytes a millisecond (the positions are byte offsets in it) and
+// raises EndOfStream at its end. The other properties keep what is set; what it has none of
+// (markers, codecs, streams, DVD, entries, channel and reception figures) reports none.
 using System;
 using System.IO;
 using System.Threading;
