@@ -51,6 +51,7 @@ namespace Tests
             var events = ComEvents.Get<_IASDVBPlayerControlEvents_Event>(player);
             var ended = new ManualResetEvent(false);
             int result = -1;
+            events.remove_EndOfStream(r => { });
             events.add_EndOfStream(r => { result = r; ended.Set(); });
 
             player.StartReplay(file);

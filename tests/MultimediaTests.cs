@@ -84,6 +84,9 @@ namespace Tests
             var events = ComEvents.Get<_ITrpConversionEvents_Event>(conversion);
             var done = new ManualResetEvent(false);
             string order = "";
+            events.remove_OnStart(() => { });
+            events.remove_OnDone(() => { });
+            events.remove_OnCancel(() => { });
             events.add_OnStart(() => order += "start ");
             events.add_OnDone(() => { order += "done"; done.Set(); });
             var file = new MultimediaManagerClass().get_MultimediaFile(WriteFile("news.trp", 20));
@@ -132,6 +135,7 @@ namespace Tests
             MasterVolume volume = new MasterVolume();
             var events = ComEvents.Get<_IASMasterVolumeEvents_Event>(volume);
             int changes = 0;
+            events.remove_OnAudioControlChanged(() => changes++);
             events.add_OnAudioControlChanged(() => changes++);
 
             volume.Volume = 40;

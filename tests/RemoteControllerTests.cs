@@ -16,6 +16,7 @@ namespace Tests
             var events = ComEvents.Get<_IASRemoteControllerEvents_Event>(remote);
             var seen = new List<string>();
             _IASRemoteControllerEvents_OnKeyUpEventHandler keyUp = k => seen.Add("up " + k);
+            events.remove_OnKeyUp(keyUp);
             events.add_OnKeyDown(k => seen.Add("down " + k));
             events.add_OnKeyUp(keyUp);
             events.add_OnRCKeyDown(k => seen.Add("rc down " + k));

@@ -98,7 +98,9 @@ namespace Tests
             var events = ComEvents.Get<_IASSkyReceiverEvents_Event>(receiver);
             int calls = 0;
             _IASSkyReceiverEvents_OnEnabledEventHandler handler = () => calls++;
+            events.remove_OnEnabled(handler);
             events.add_OnEnabled(handler);
+            events.remove_OnEnabled(handler);
             events.remove_OnEnabled(handler);
 
             events.add_OnEnabled(handler);

@@ -24,8 +24,8 @@ namespace ASAUDIOVIDEOCONVERTERLib
                 0x47, 0xf8, 0x89, 0x29, 0x72, 0x4a, 230, 0x48, 130, 0xa9, 0xfe, 100, 0xdd, 10, 0x4a, 0xce
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            // Init leaves the connection point and list set together; remove relies on both being
-            // present.
+            // Init leaves the connection point and list set together; remove finds both set or
+            // both null.
             this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -111,8 +111,8 @@ namespace ASAUDIOVIDEOCONVERTERLib
             Monitor.Enter(this);
             try
             {
-                // If no handler was ever added, the list is null and Count throws here.
-                int count = this.m_aEventSinkHelpers.Count;
+                // If no handler was ever added, the list is null and there is nothing to remove.
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _ITrpConversionEvents_SinkHelper helper = (_ITrpConversionEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -144,7 +144,7 @@ namespace ASAUDIOVIDEOCONVERTERLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _ITrpConversionEvents_SinkHelper helper = (_ITrpConversionEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -172,7 +172,7 @@ namespace ASAUDIOVIDEOCONVERTERLib
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _ITrpConversionEvents_SinkHelper helper = (_ITrpConversionEvents_SinkHelper) this.m_aEventSinkHelpers[i];

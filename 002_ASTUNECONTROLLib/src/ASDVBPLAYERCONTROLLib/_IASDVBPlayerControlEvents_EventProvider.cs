@@ -54,9 +54,9 @@ namespace ASDVBPLAYERCONTROLLib
             Monitor.Enter(this);
             try
             {
-                // The list is null before the first add and after the last removal, so Count
-                // throws in those states.
-                int count = this.m_aEventSinkHelpers.Count;
+                // The list is null before the first add and after the last removal; there is
+                // nothing to remove then.
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IASDVBPlayerControlEvents_SinkHelper helper = (_IASDVBPlayerControlEvents_SinkHelper) this.m_aEventSinkHelpers[i];

@@ -160,7 +160,7 @@ namespace ASTUNECONTROLLib {
             try {
                 // The count is taken before removal. It is used afterwards to tell whether the
                 // removed helper was the last one.
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -221,7 +221,7 @@ namespace ASTUNECONTROLLib {
         public void remove_OnVideoLinkActivated(_IASSkyReceiverEvents_OnVideoLinkActivatedEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -276,7 +276,7 @@ namespace ASTUNECONTROLLib {
         public void remove_OnDisabled(_IASSkyReceiverEvents_OnDisabledEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -329,7 +329,7 @@ namespace ASTUNECONTROLLib {
         public void remove_OnEnabled(_IASSkyReceiverEvents_OnEnabledEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -383,7 +383,7 @@ namespace ASTUNECONTROLLib {
         public void remove_OnUnplugged(_IASSkyReceiverEvents_OnUnpluggedEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -436,7 +436,7 @@ namespace ASTUNECONTROLLib {
         public void remove_OnPlugged(_IASSkyReceiverEvents_OnPluggedEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {

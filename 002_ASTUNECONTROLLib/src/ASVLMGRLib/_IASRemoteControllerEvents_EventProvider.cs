@@ -73,7 +73,7 @@ namespace ASVLMGRLib {
         public void remove_OnKeyUp(_IASRemoteControllerEvents_OnKeyUpEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -126,7 +126,7 @@ namespace ASVLMGRLib {
         public void remove_OnKeyDown(_IASRemoteControllerEvents_OnKeyDownEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -179,7 +179,7 @@ namespace ASVLMGRLib {
         public void remove_OnRCKeyUp(_IASRemoteControllerEvents_OnRCKeyUpEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {
@@ -232,7 +232,7 @@ namespace ASVLMGRLib {
         public void remove_OnRCKeyDown(_IASRemoteControllerEvents_OnRCKeyDownEventHandler A_1) {
             System.Threading.Monitor.Enter(this);
             try {
-                int size = this.m_aEventSinkHelpers.Count;
+                int size = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < size)) {
                     do {

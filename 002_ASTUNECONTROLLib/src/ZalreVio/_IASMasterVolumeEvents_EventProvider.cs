@@ -54,9 +54,9 @@ namespace ZalreVio
             Monitor.Enter(this);
             try
             {
-                // Throws if called before any add, or after the last handler was removed, because
-                // the list is null then.
-                int count = this.m_aEventSinkHelpers.Count;
+                // Before any add, or after the last handler was removed, the list is null and
+                // there is nothing to remove.
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IASMasterVolumeEvents_SinkHelper helper = (_IASMasterVolumeEvents_SinkHelper) this.m_aEventSinkHelpers[i];
