@@ -26,17 +26,4 @@ namespace ASNAVIGATORLib
 	public interface MiniTask : IASMiniTask
 	{
 	}
-
-	/// <summary>
-	/// Base of IASVariantMap; it declares no member of its own.
-	/// </summary>
-	[ComImport, GuidAttribute("97F07DA5-CB9B-4F10-9396-4EDC495D462E"), TypeLibType(4160)]
-	public interface IASItem
-	{
-	}
-
-	[ComImport, GuidAttribute("9CB0525E-7040-44EF-AA58-73E542878CE8"), CoClass(typeof(VariantMapClass))]
-	public interface VariantMap : IASVariantMap
-	{
-	}
 }

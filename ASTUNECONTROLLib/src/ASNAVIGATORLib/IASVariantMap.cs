@@ -5,6 +5,14 @@ namespace ASNAVIGATORLib
 	using global::System.Runtime.InteropServices;
 
 	/// <summary>
+	/// Base of IASVariantMap; it declares no member of its own.
+	/// </summary>
+	[ComImport, GuidAttribute("97F07DA5-CB9B-4F10-9396-4EDC495D462E"), TypeLibType(4160)]
+	public interface IASItem
+	{
+	}
+
+	/// <summary>
 	/// TypeLibType(4160) marks the interface dispatchable and dual; its member order must match the
 	/// type library's vtable.
 	/// </summary>
@@ -120,22 +128,8 @@ namespace ASNAVIGATORLib
 		void RemoveAll();
 	}
 
-	/// <summary>
-	/// The extern members run in the COM object, so they must keep the declared DispIds and
-	/// signatures.
-	/// </summary>
-	[ComImport, Guid("D6F2F42D-C5A4-44B3-A3F5-7D9B109E67F8"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
-	public class MiniTaskClass : IASMiniTask, MiniTask
+	[ComImport, GuidAttribute("9CB0525E-7040-44EF-AA58-73E542878CE8"), CoClass(typeof(VariantMapClass))]
+	public interface VariantMap : IASVariantMap
 	{
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(1), SpecialName]
-		public virtual extern DateTime get_Date();
-		[return: MarshalAs(UnmanagedType.Struct)]
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(2), SpecialName]
-		public virtual extern object get_Parameter();
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(3), SpecialName]
-		public virtual extern _evbMiniSchedulerState get_State();
-		[return: MarshalAs(UnmanagedType.BStr)]
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(4), SpecialName]
-		public virtual extern string get_Type();
 	}
 }
