@@ -19,13 +19,13 @@ internal class Module
     internal const string ReceiverStreamVariable = "RECEIVER_TS";
 
     /// <summary>
-    /// Copies into the file named by p0 (an ANSI path, valid only during this call) each 188-byte
-    /// packet of the receiver's stream whose PID is p1, p2 or p3, in order, until the stream ends.
-    /// p4 (bOnFly) changes nothing: every kept packet is written as soon as it is read.
+    /// Copies into the file named by lpncTempFile (an ANSI path, valid only during this call) each
+    /// 188-byte packet of the receiver's stream whose PID is pid1, pid2 or pid3, in order, until the
+    /// stream ends. bOnFly changes nothing: every kept packet is written as soon as it is read.
     /// </summary>
-    public static unsafe void Rec_StartX(SByte* p0, int p1, int p2, int p3, int p4)
+    public static unsafe void Rec_StartX(SByte* lpncTempFile, int pid1, int pid2, int pid3, int bOnFly)
     {
-        string file = Marshal.PtrToStringAnsi((IntPtr)p0);
+        string file = Marshal.PtrToStringAnsi((IntPtr)lpncTempFile);
         byte[] packet = new byte[188];
         using (FileStream stream = File.OpenRead(Environment.GetEnvironmentVariable(ReceiverStreamVariable)))
         using (FileStream output = File.Create(file))
@@ -45,7 +45,7 @@ internal class Module
                 }
                 // The PID is the low 5 bits of byte 1, then byte 2.
                 int pid = ((packet[1] & 0x1f) << 8) | packet[2];
-                if (pid == p1 || pid == p2 || pid == p3)
+                if (pid == pid1 || pid == pid2 || pid == pid3)
                 {
                     output.Write(packet, 0, packet.Length);
                 }

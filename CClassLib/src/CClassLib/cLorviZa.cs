@@ -8,24 +8,13 @@ namespace CClassLib
         {
             unsafe
             {
-
-                SByte* lpncTempFile;
-                IntPtr pinvoke_cnv_lpncTempFile;
-
-                {
-                    // Native code takes an ANSI pointer, so the path is copied into unmanaged
-                    // memory.
-                    pinvoke_cnv_lpncTempFile = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(stmpfile);
-                    void* ptr = (void*)pinvoke_cnv_lpncTempFile;
-                    lpncTempFile = (SByte*)ptr;
-                }
+                // Native code takes an ANSI pointer, so the path is copied into unmanaged
+                // memory.
+                SByte* lpncTempFile = (SByte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(stmpfile);
                 Module.Rec_StartX(lpncTempFile, pid1, pid2, pid3, bOnFly);
-                {
-                    // Freed after Rec_StartX returns, so the pointer is valid only during that
-                    // call.
-                    IntPtr ptr = ((System.IntPtr)lpncTempFile);
-                    System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
-                }
+                // Freed after Rec_StartX returns, so the pointer is valid only during that
+                // call.
+                System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)lpncTempFile);
             }
         }
     }
