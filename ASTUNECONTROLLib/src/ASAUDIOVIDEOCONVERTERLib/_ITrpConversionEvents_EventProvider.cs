@@ -18,15 +18,13 @@ namespace ASAUDIOVIDEOCONVERTERLib
 
         private void Init()
         {
-            UCOMIConnectionPoint point = null;
             // Interface ID of the event interface requested from the container.
             Guid riid = new Guid(new byte[] { 
                 0x47, 0xf8, 0x89, 0x29, 0x72, 0x4a, 230, 0x48, 130, 0xa9, 0xfe, 100, 0xdd, 10, 0x4a, 0xce
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // Init leaves the connection point and list set together; remove finds both set or
             // both null.
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -44,11 +42,9 @@ namespace ASAUDIOVIDEOCONVERTERLib
                     this.Init();
                 }
                 _ITrpConversionEvents_SinkHelper sink = new _ITrpConversionEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Advise happens before the sink is stored, so if Advise throws, nothing is added
                 // to the list.
-                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                sink.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_OnCancelDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sink);
             }
@@ -68,9 +64,7 @@ namespace ASAUDIOVIDEOCONVERTERLib
                     this.Init();
                 }
                 _ITrpConversionEvents_SinkHelper sink = new _ITrpConversionEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                sink.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_OnDoneDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sink);
             }
@@ -90,9 +84,7 @@ namespace ASAUDIOVIDEOCONVERTERLib
                     this.Init();
                 }
                 _ITrpConversionEvents_SinkHelper sink = new _ITrpConversionEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                sink.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_OnStartDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sink);
             }

@@ -14,13 +14,11 @@ namespace ASDVBPLAYERCONTROLLib
 
         private void Init()
         {
-            UCOMIConnectionPoint point = null;
             // Interface ID of the DVB player event interface.
             Guid riid = new Guid(new byte[] { 
                 0x6c, 250, 0xf3, 0x38, 0x63, 0x10, 0x6a, 0x4f, 0x91, 0x20, 0x74, 0x9f, 0x94, 0x79, 0xc4, 0x34
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -37,9 +35,7 @@ namespace ASDVBPLAYERCONTROLLib
                     this.Init();
                 }
                 _IASDVBPlayerControlEvents_SinkHelper sink = new _IASDVBPlayerControlEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                sink.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_EndOfStreamDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sink);
             }

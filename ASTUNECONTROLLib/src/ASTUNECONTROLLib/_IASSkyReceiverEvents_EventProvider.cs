@@ -22,7 +22,6 @@ namespace ASTUNECONTROLLib {
         /// the last remove has cleared both fields.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
             System.Guid IID_IASSkyReceiverEvents = new System.Guid(new byte[] {
                         95,
                         37,
@@ -40,10 +39,8 @@ namespace ASTUNECONTROLLib {
                         46,
                         15,
                         73});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IASSkyReceiverEvents, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
-            System.Collections.ArrayList tempArrayList = new System.Collections.ArrayList();
-            this.m_aEventSinkHelpers = tempArrayList;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IASSkyReceiverEvents, out this.m_ConnectionPoint);
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
         /// <summary>
@@ -59,11 +56,9 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
                 // The helper is advised before its delegate is set. A callback that arrives in
                 // between finds null and is skipped.
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnVideoLinkDeactivatedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -124,9 +119,7 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnVideoLinkActivatedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -179,9 +172,7 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnDisabledDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -233,9 +224,7 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnEnabledDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -286,9 +275,7 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnUnpluggedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -340,9 +327,7 @@ namespace ASTUNECONTROLLib {
                     this.Init();
                 }
                 _IASSkyReceiverEvents_SinkHelper eventSinkHelper = new _IASSkyReceiverEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnPluggedDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }

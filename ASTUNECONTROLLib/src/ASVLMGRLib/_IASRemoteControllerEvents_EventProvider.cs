@@ -22,7 +22,6 @@ namespace ASVLMGRLib {
         /// the last remove has cleared both fields.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
             System.Guid IID_IASRemoteControllerEvents = new System.Guid(new byte[] {
                         0,
                         59,
@@ -40,10 +39,8 @@ namespace ASVLMGRLib {
                         243,
                         107,
                         149});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IASRemoteControllerEvents, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
-            System.Collections.ArrayList tempArrayList = new System.Collections.ArrayList();
-            this.m_aEventSinkHelpers = tempArrayList;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IASRemoteControllerEvents, out this.m_ConnectionPoint);
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
         /// <summary>
@@ -56,9 +53,7 @@ namespace ASVLMGRLib {
                     this.Init();
                 }
                 _IASRemoteControllerEvents_SinkHelper eventSinkHelper = new _IASRemoteControllerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnKeyUpDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -109,9 +104,7 @@ namespace ASVLMGRLib {
                     this.Init();
                 }
                 _IASRemoteControllerEvents_SinkHelper eventSinkHelper = new _IASRemoteControllerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnKeyDownDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -162,9 +155,7 @@ namespace ASVLMGRLib {
                     this.Init();
                 }
                 _IASRemoteControllerEvents_SinkHelper eventSinkHelper = new _IASRemoteControllerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnRCKeyUpDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -215,9 +206,7 @@ namespace ASVLMGRLib {
                     this.Init();
                 }
                 _IASRemoteControllerEvents_SinkHelper eventSinkHelper = new _IASRemoteControllerEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnRCKeyDownDelegate = A_1;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }

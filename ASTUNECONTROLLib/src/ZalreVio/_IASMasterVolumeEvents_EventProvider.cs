@@ -14,13 +14,11 @@ namespace ZalreVio
 
         private void Init()
         {
-            UCOMIConnectionPoint point = null;
             // Interface ID of the master volume event interface.
             Guid riid = new Guid(new byte[] { 
                 0xb5, 0xed, 190, 0xa8, 0xd1, 0x9f, 0xb5, 0x48, 0x92, 0xf9, 0x99, 0x8e, 200, 0x76, 0xcd, 0x74
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -37,9 +35,7 @@ namespace ZalreVio
                     this.Init();
                 }
                 _IASMasterVolumeEvents_SinkHelper sink = new _IASMasterVolumeEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(sink, out pdwCookie);
-                sink.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
                 sink.m_OnAudioControlChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sink);
             }
