@@ -57,7 +57,7 @@ namespace Stubs
         }
 
         /// <summary>
-        /// The settings object is another server, which no job here reaches.
+        /// The settings object is another server, which nothing here reaches.
         /// </summary>
         public object get_Settings()
         {

@@ -48,7 +48,7 @@ namespace Stubs
 
         /// <summary>
         /// The infocast, multimedia, receiver, bouquet and video link objects are other servers,
-        /// which no job here reaches.
+        /// which nothing here reaches.
         /// </summary>
         public object get_Infocast()
         {

@@ -10,7 +10,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Job 6: the media player on a form. The multicaster is what the control's connection point
+    // The media player on a form. The multicaster is what the control's connection point
     // calls; each call must reach the wrapper's handlers with the wrapper as sender.
     [TestFixture]
     public class AxMediaPlayerTests

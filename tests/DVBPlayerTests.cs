@@ -8,7 +8,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Jobs 4 and 5: the DVB player through its coclass and its provider, and on a form through
+    // The DVB player through its coclass and its provider, and on a form through
     // AxAsDVBPlayerControl.
     [TestFixture]
     public class DVBPlayerTests

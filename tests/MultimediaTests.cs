@@ -8,7 +8,7 @@ using ZalreVio;
 
 namespace Tests
 {
-    // Jobs 8, 9 and 10: the multimedia manager, the conversion and the master volume.
+    // The multimedia manager, the conversion and the master volume.
     [TestFixture]
     public class MultimediaTests
     {

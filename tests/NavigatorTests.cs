@@ -7,7 +7,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Job 7: the navigator through ApplicationClass, and the mini-scheduler's OnTask to a caller's
+    // The navigator through ApplicationClass, and the mini-scheduler's OnTask to a caller's
     // sink.
     [TestFixture]
     public class NavigatorTests

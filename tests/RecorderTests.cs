@@ -7,7 +7,7 @@ using NUnit.Framework;
 
 namespace Tests
 {
-    // Job 1: record. The receiver's stream is a TS file named by RECEIVER_TS.
+    // Recording. The receiver's stream is a TS file named by RECEIVER_TS.
     [TestFixture]
     public class RecorderTests
     {

@@ -5,7 +5,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Job 11: the remote controller's key events through _IASRemoteControllerEvents_EventProvider.
+    // The remote controller's key events through _IASRemoteControllerEvents_EventProvider.
     [TestFixture]
     public class RemoteControllerTests
     {

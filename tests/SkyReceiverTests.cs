@@ -4,7 +4,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Job 3: the sky receiver and its events through _IASSkyReceiverEvents_EventProvider, and the
+    // The sky receiver and its events through _IASSkyReceiverEvents_EventProvider, and the
     // rules that every event provider shares.
     [TestFixture]
     public class SkyReceiverTests

@@ -4,7 +4,7 @@ using Stubs;
 
 namespace Tests
 {
-    // Job 2: tune, through the coclasses on the tuner stand-in.
+    // Tuning, through the coclasses on the tuner stand-in.
     [TestFixture]
     public class TunerTests
     {
