@@ -66,7 +66,7 @@ namespace Tests
 
                 Assert.AreSame(wrapper, sender);
                 Assert.IsTrue(player.HasError);
-                Assert.AreEqual(0, player.OpenState);
+                Assert.AreEqual(MediaPlayerServer.OpenStateClosed, player.OpenState);
             }
         }
 
