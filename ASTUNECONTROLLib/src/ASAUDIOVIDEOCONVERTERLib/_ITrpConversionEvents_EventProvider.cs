@@ -6,7 +6,7 @@ namespace ASAUDIOVIDEOCONVERTERLib
     using System.Runtime.InteropServices;
     using System.Threading;
 
-    internal sealed partial class _ITrpConversionEvents_EventProvider : _ITrpConversionEvents_Event, IDisposable
+    internal sealed class _ITrpConversionEvents_EventProvider : _ITrpConversionEvents_Event, IDisposable
     {
         /// <summary>
         /// Comes from the container passed to the constructor; the connection point is looked up

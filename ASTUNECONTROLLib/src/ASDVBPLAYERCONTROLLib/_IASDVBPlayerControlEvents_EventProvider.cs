@@ -6,7 +6,7 @@ namespace ASDVBPLAYERCONTROLLib
     using System.Runtime.InteropServices;
     using System.Threading;
 
-    internal sealed partial class _IASDVBPlayerControlEvents_EventProvider : _IASDVBPlayerControlEvents_Event, IDisposable
+    internal sealed class _IASDVBPlayerControlEvents_EventProvider : _IASDVBPlayerControlEvents_Event, IDisposable
     {
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;

@@ -6,7 +6,7 @@ namespace ZalreVio
     using System.Runtime.InteropServices;
     using System.Threading;
 
-    internal sealed partial class _IASMasterVolumeEvents_EventProvider : _IASMasterVolumeEvents_Event, IDisposable
+    internal sealed class _IASMasterVolumeEvents_EventProvider : _IASMasterVolumeEvents_Event, IDisposable
     {
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
